@@ -167,7 +167,7 @@ namespace FenraRix
         public override Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
             case 0: if (fieldId == 16091220) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828717042)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828717042)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(16091220);
 
@@ -176,7 +176,7 @@ namespace FenraRix
                 }
             } break;
             case 6: if (fieldId == 756466) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828717043)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828717043)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(756466);
 
@@ -185,7 +185,7 @@ namespace FenraRix
                 }
             } break;
             case 7: if (fieldId == 1473617) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828717041)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828717041)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(1473617);
 

@@ -134,7 +134,7 @@ namespace FenraRix
         public override Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
             case 7: if (fieldId == 14089797) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828716882)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828716882)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(14089797);
 
@@ -143,7 +143,7 @@ namespace FenraRix
                 }
             } break;
             case 8: if (fieldId == 12518638) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828716881)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828716881)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(12518638);
 

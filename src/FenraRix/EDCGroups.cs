@@ -134,7 +134,7 @@ namespace FenraRix
         public override Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
             case 0: if (fieldId == 340160) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828716990)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828716990)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(340160);
 
@@ -143,7 +143,7 @@ namespace FenraRix
                 }
             } break;
             case 3: if (fieldId == 542063) { switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsg() { messageId = (long)(1828716989)};
+                case XmlManagedMsg.AttributeEnum.ATTRL_MSGCODE: return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (long)(1828716989)};
 
                 case XmlManagedMsg.AttributeEnum.ATTRP_FIELD: return new XmlManagedMsg.ProtoMember(542063);
 
