@@ -105,6 +105,7 @@ public class FieldWalkTests {
       Assert.Equal((uint) id, def.id);
       Assert.Equal(ElementType(p.PropertyType) != null, def.isList);
       Assert.Equal(listed.type, def.type);
+      // ClientSetup.JobID is a long that its messages describe as UINT64: the files' own data.
       if (!(p.PropertyType == typeof(long) && def.type == PrimitiveType.UINT64)) {
         Assert.Equal(Kind(ElementType(p.PropertyType) ?? p.PropertyType), def.type);
       }
@@ -153,10 +154,10 @@ public class FieldWalkTests {
       Assert.True(back.getFieldValue(FieldId(p), ref read), p.Name + " is read back");
       if (sent is IList list) {
         Assert.Equal(list.Count, ((IList) read).Count);
-      } else if (sent is ProcessingInfoBase || sent.GetType().Namespace != "System" && !sent.GetType().IsEnum) {
-        Assert.IsType(sent.GetType(), read);
-      } else {
+      } else if (sent is string || sent.GetType().IsValueType) {
         Assert.Equal(sent, read);
+      } else {
+        Assert.IsType(sent.GetType(), read);
       }
     }
   }
