@@ -105,10 +105,7 @@ public class FieldWalkTests {
       Assert.Equal((uint) id, def.id);
       Assert.Equal(ElementType(p.PropertyType) != null, def.isList);
       Assert.Equal(listed.type, def.type);
-      // ClientSetup.JobID is a long that its messages describe as UINT64: the files' own data.
-      if (!(p.PropertyType == typeof(long) && def.type == PrimitiveType.UINT64)) {
-        Assert.Equal(Kind(ElementType(p.PropertyType) ?? p.PropertyType), def.type);
-      }
+      Assert.Equal(Kind(ElementType(p.PropertyType) ?? p.PropertyType), def.type);
 
       object value = Sample(p, n++);
       msg.setFieldValue(id, value);

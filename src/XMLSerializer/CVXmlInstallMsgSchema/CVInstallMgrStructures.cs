@@ -1022,7 +1022,7 @@ namespace FenraRix{
             switch(fieldId % 10) {
                 case 0: {
                     if(fieldId == 15708870) {return new Fdef("organizationProperties", PrimitiveType.MESSAGE, 15708870u, false, false);}
-                    if(fieldId == 4635000) {return new Fdef("JobID", PrimitiveType.UINT64, 4635000u, false, false);}
+                    if(fieldId == 4635000) {return new Fdef("JobID", PrimitiveType.INT64, 4635000u, false, false);}
                     if(fieldId == 9138900) {return new Fdef("AllClientsOnSameHost", PrimitiveType.BOOLEAN, 9138900u, false, false);}
                     break;
                 }
@@ -1092,7 +1092,7 @@ namespace FenraRix{
             l.Add(new Fdef("RemoteClient", PrimitiveType.BOOLEAN, 6840273u, false, false));
             l.Add(new Fdef("ForceSyncClusterGroup", PrimitiveType.BOOLEAN, 1206219u, false, false));
             l.Add(new Fdef("subscriptionID", PrimitiveType.INT32, 2395896u, false, false));
-            l.Add(new Fdef("JobID", PrimitiveType.UINT64, 4635000u, false, false));
+            l.Add(new Fdef("JobID", PrimitiveType.INT64, 4635000u, false, false));
             l.Add(new Fdef("AllClientsOnSameHost", PrimitiveType.BOOLEAN, 9138900u, false, false));
             l.Add(new Fdef("CommServeInfo", PrimitiveType.MESSAGE, 9550481u, false, false));
             l.Add(new Fdef("SimError", PrimitiveType.MESSAGE, 7468945u, false, false));
